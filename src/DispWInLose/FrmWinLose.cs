@@ -671,7 +671,7 @@ namespace DispWInLose
                         cmbDispFont.SelectedIndex = chkMode;
                         if(chkRole == 9)
                         {
-                            cmbRole.SelectedIndex = 0;
+                            cmbRole.SelectedIndex = CMB_T_D_S;
                         }else
                         {
                             cmbRole.SelectedIndex = chkRole;
@@ -683,14 +683,14 @@ namespace DispWInLose
                     }
                     else
                     {
-                        cmbDispFont.SelectedIndex = 0;
-                        cmbRole.SelectedIndex = 0;
+                        cmbDispFont.SelectedIndex = DISP_ENG_UPP;
+                        cmbRole.SelectedIndex = CMB_T_D_S;
                     }
                 }
                 else
                 {
-                    cmbDispFont.SelectedIndex = 0;
-                    cmbRole.SelectedIndex = 0;
+                    cmbDispFont.SelectedIndex = DISP_ENG_UPP;
+                    cmbRole.SelectedIndex = CMB_T_D_S;
                 }
             }
             catch (Exception ex)
