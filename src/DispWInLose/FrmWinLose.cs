@@ -56,7 +56,7 @@ namespace DispWInLose
                 this.Text = FORM_TITLE + " v" + VER;
                 foreach (Process p in all_pro)
                 {
-                    if (p.ProcessName.ToString().Trim() == "DispWInLose")
+                    if (p.ProcessName.Trim() == "DispWInLose")
                     {
                         iThisCount++;      
                     }
@@ -492,7 +492,7 @@ namespace DispWInLose
                         if (strBuf.Contains(strTank) == true)
                         {
                             strbuf = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 2, 2);
-                            if(Int32.TryParse(strbuf.ToString(),out iLoad) == true)
+                            if(Int32.TryParse(strbuf,out iLoad) == true)
                             {
                                 lblTankWin.Text = iLoad.ToString();
                             }
@@ -501,7 +501,7 @@ namespace DispWInLose
                                 lblTankWin.Text = ZERO;
                             }
                             strbuf = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 6, 2);
-                            if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                            if (Int32.TryParse(strbuf, out iLoad) == true)
                             {
                                 lblTankLose.Text = iLoad.ToString();
                             }
@@ -513,7 +513,7 @@ namespace DispWInLose
                             if (strBuf.Contains(strDPS) == true)
                             {
                                 strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
-                                if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                if (Int32.TryParse(strbuf, out iLoad) == true)
                                 {
                                     lblDPSWin.Text = iLoad.ToString();
                                 }
@@ -522,7 +522,7 @@ namespace DispWInLose
                                     lblDPSWin.Text = ZERO;
                                 }
                                 strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
-                                if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                if (Int32.TryParse(strbuf, out iLoad) == true)
                                 {
                                     lblDPSLose.Text = iLoad.ToString();
                                 }
@@ -534,7 +534,7 @@ namespace DispWInLose
                                 if (strBuf.Contains(strSup) == true)
                                 {
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -543,7 +543,7 @@ namespace DispWInLose
                                         lblSupWin.Text = ZERO;
                                     }
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -563,7 +563,7 @@ namespace DispWInLose
                                 if (strBuf.Contains(strSup) == true)
                                 {
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -572,7 +572,7 @@ namespace DispWInLose
                                         lblSupWin.Text = ZERO;
                                     }
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -593,7 +593,7 @@ namespace DispWInLose
                             if (strBuf.Contains(strDPS) == true)
                             {
                                 strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
-                                if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                if (Int32.TryParse(strbuf, out iLoad) == true)
                                 {
                                     lblDPSWin.Text = iLoad.ToString();
                                 }
@@ -602,7 +602,7 @@ namespace DispWInLose
                                     lblDPSWin.Text = ZERO;
                                 }
                                 strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
-                                if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                if (Int32.TryParse(strbuf, out iLoad) == true)
                                 {
                                     lblDPSLose.Text = iLoad.ToString();
                                 }
@@ -614,7 +614,7 @@ namespace DispWInLose
                                 if (strBuf.Contains(strSup) == true)
                                 {
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -623,7 +623,7 @@ namespace DispWInLose
                                         lblSupWin.Text = ZERO;
                                     }
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -643,7 +643,7 @@ namespace DispWInLose
                                 if (strBuf.Contains(strSup) == true)
                                 {
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -652,7 +652,7 @@ namespace DispWInLose
                                         lblSupWin.Text = ZERO;
                                     }
                                     strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf.ToString(), out iLoad) == true)
+                                    if (Int32.TryParse(strbuf, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
