@@ -400,7 +400,7 @@ namespace DispWInLose
             string strTank = "";
             string strDPS = "";
             string strSup = "";
-            string strbuf = "";
+            string strCount = "";
             Int32 chkMode = 9;
             Int32 chkRole = 9;
             int iLoad = 0;
@@ -491,8 +491,8 @@ namespace DispWInLose
 
                         if (strBuf.Contains(strTank) == true)
                         {
-                            strbuf = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 2, 2);
-                            if(Int32.TryParse(strbuf,out iLoad) == true)
+                            strCount = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 2, 2);
+                            if(Int32.TryParse(strCount,out iLoad) == true)
                             {
                                 lblTankWin.Text = iLoad.ToString();
                             }
@@ -500,8 +500,8 @@ namespace DispWInLose
                             {
                                 lblTankWin.Text = ZERO;
                             }
-                            strbuf = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 6, 2);
-                            if (Int32.TryParse(strbuf, out iLoad) == true)
+                            strCount = strBuf.Substring(strBuf.IndexOf(strTank) + strTank.Length + 6, 2);
+                            if (Int32.TryParse(strCount, out iLoad) == true)
                             {
                                 lblTankLose.Text = iLoad.ToString();
                             }
@@ -512,8 +512,8 @@ namespace DispWInLose
 
                             if (strBuf.Contains(strDPS) == true)
                             {
-                                strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
-                                if (Int32.TryParse(strbuf, out iLoad) == true)
+                                strCount = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
+                                if (Int32.TryParse(strCount, out iLoad) == true)
                                 {
                                     lblDPSWin.Text = iLoad.ToString();
                                 }
@@ -521,8 +521,8 @@ namespace DispWInLose
                                 {
                                     lblDPSWin.Text = ZERO;
                                 }
-                                strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
-                                if (Int32.TryParse(strbuf, out iLoad) == true)
+                                strCount = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
+                                if (Int32.TryParse(strCount, out iLoad) == true)
                                 {
                                     lblDPSLose.Text = iLoad.ToString();
                                 }
@@ -533,8 +533,8 @@ namespace DispWInLose
 
                                 if (strBuf.Contains(strSup) == true)
                                 {
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -542,8 +542,8 @@ namespace DispWInLose
                                     {
                                         lblSupWin.Text = ZERO;
                                     }
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -562,8 +562,8 @@ namespace DispWInLose
                             {
                                 if (strBuf.Contains(strSup) == true)
                                 {
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -571,8 +571,8 @@ namespace DispWInLose
                                     {
                                         lblSupWin.Text = ZERO;
                                     }
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -592,8 +592,8 @@ namespace DispWInLose
                         {
                             if (strBuf.Contains(strDPS) == true)
                             {
-                                strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
-                                if (Int32.TryParse(strbuf, out iLoad) == true)
+                                strCount = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 2, 2);
+                                if (Int32.TryParse(strCount, out iLoad) == true)
                                 {
                                     lblDPSWin.Text = iLoad.ToString();
                                 }
@@ -601,8 +601,8 @@ namespace DispWInLose
                                 {
                                     lblDPSWin.Text = ZERO;
                                 }
-                                strbuf = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
-                                if (Int32.TryParse(strbuf, out iLoad) == true)
+                                strCount = strBuf.Substring(strBuf.IndexOf(strDPS) + strDPS.Length + 6, 2);
+                                if (Int32.TryParse(strCount, out iLoad) == true)
                                 {
                                     lblDPSLose.Text = iLoad.ToString();
                                 }
@@ -613,8 +613,8 @@ namespace DispWInLose
 
                                 if (strBuf.Contains(strSup) == true)
                                 {
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -622,8 +622,8 @@ namespace DispWInLose
                                     {
                                         lblSupWin.Text = ZERO;
                                     }
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
@@ -642,8 +642,8 @@ namespace DispWInLose
                             {
                                 if (strBuf.Contains(strSup) == true)
                                 {
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 2, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupWin.Text = iLoad.ToString();
                                     }
@@ -651,8 +651,8 @@ namespace DispWInLose
                                     {
                                         lblSupWin.Text = ZERO;
                                     }
-                                    strbuf = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
-                                    if (Int32.TryParse(strbuf, out iLoad) == true)
+                                    strCount = strBuf.Substring(strBuf.IndexOf(strSup) + strSup.Length + 6, 2);
+                                    if (Int32.TryParse(strCount, out iLoad) == true)
                                     {
                                         lblSupLose.Text = iLoad.ToString();
                                     }
